@@ -1,0 +1,44 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace HyperMarket.Tests
+{
+    // Works a shown form as a user would: types into its controls and clicks its buttons,
+    // closing each message box that a click shows and counting them.
+    static class Ui
+    {
+        public static T Get<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static void Type(Form form, string name, string text)
+        {
+            Get<Control>(form, name).Text = text;
+        }
+
+        public static int Click(Form form, string button)
+        {
+            int shown = 0;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    box.Close();
+                    shown++;
+                }
+            };
+            timer.Start();
+            Get<Button>(form, button).PerformClick();
+            timer.Dispose();
+            return shown;
+        }
+
+        public static T Opened<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().SingleOrDefault();
+        }
+    }
+}
