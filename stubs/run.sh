@@ -6,6 +6,7 @@
 # 127.0.0.1:1433. Its database is $HYPERMARKET_DB (data/HyperMarket.db when unset),
 # made from src/HyperMarket.sql when the file is new.
 set -eu
+if (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then echo "127.0.0.1:1433 is in use" >&2; exit 1; fi
 top=$(cd "$(dirname "$0")/.." && pwd)
 realm=$(mktemp -d)
 me=$(id -un)

@@ -9,8 +9,7 @@ namespace HyperMarket.Tests
         {
             Frm_Login login = new Frm_Login();
             login.Show();
-            Ui.Type(login, "UserNameTXT", user);
-            Ui.Type(login, "PassTXT", pass);
+            Ui.Type(login, "UserNameTXT", user, "PassTXT", pass);
             if (kind != null)
             {
                 Ui.Get<RadioButton>(login, kind).Checked = true;

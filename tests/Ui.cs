@@ -1,3 +1,4 @@
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -34,6 +35,26 @@ namespace HyperMarket.Tests
             Get<Button>(form, button).PerformClick();
             timer.Dispose();
             return shown;
+        }
+
+        public static void Type(Form form, params string[] namesAndTexts)
+        {
+            for (int i = 0; i < namesAndTexts.Length; i += 2)
+            {
+                Type(form, namesAndTexts[i], namesAndTexts[i + 1]);
+            }
+        }
+
+        // The rows of a list that fit a DataTable filter, as the list shows them now.
+        public static DataRow[] Rows(Form form, string grid, string filter)
+        {
+            return ((DataTable)Get<DataGridView>(form, grid).DataSource).Select(filter);
+        }
+
+        public static void Pick(Form form, string grid, string filter)
+        {
+            DataGridView dgv = Get<DataGridView>(form, grid);
+            dgv.CurrentCell = dgv.Rows[((DataTable)dgv.DataSource).Rows.IndexOf(Rows(form, grid, filter).Single())].Cells[0];
         }
 
         public static T Opened<T>() where T : Form
