@@ -25,12 +25,12 @@ namespace HyperMarket
             }
         }
 
-        void Run(Func<string> action)
+        internal static void Run(Func<string> action, Action reload)
         {
             try
             {
                 MessageBox.Show(action());
-                Show_Lists();
+                reload();
             }
             catch (Exception ex)
             {
@@ -38,39 +38,39 @@ namespace HyperMarket
             }
         }
 
-        int Selected(DataGridView dgv)
+        internal static int Selected(DataGridView dgv)
         {
             return (int)dgv.CurrentRow.Cells[0].Value;
         }
 
         private void insertItem_Cmd_Click(object sender, EventArgs e)
         {
-            Run(() => new Items(INameTXT.Text, BrandTXT.Text, int.Parse(CountTXT.Text), int.Parse(PriceTXT.Text)).Insert_Items());
+            Run(() => new Items(INameTXT.Text, BrandTXT.Text, int.Parse(CountTXT.Text), int.Parse(PriceTXT.Text)).Insert_Items(), Show_Lists);
         }
 
         private void updateItem_Cmd_Click(object sender, EventArgs e)
         {
-            Run(() => new Items(Selected(items_dgv), INameTXT.Text, BrandTXT.Text, int.Parse(CountTXT.Text), int.Parse(PriceTXT.Text)).Update_Items());
+            Run(() => new Items(Selected(items_dgv), INameTXT.Text, BrandTXT.Text, int.Parse(CountTXT.Text), int.Parse(PriceTXT.Text)).Update_Items(), Show_Lists);
         }
 
         private void deleteItem_Cmd_Click(object sender, EventArgs e)
         {
-            Run(() => new Items(Selected(items_dgv)).Delete_Items());
+            Run(() => new Items(Selected(items_dgv)).Delete_Items(), Show_Lists);
         }
 
         private void insertUser_Cmd_Click(object sender, EventArgs e)
         {
-            Run(() => new Users(UNameTXT.Text, UFamilyTXT.Text, TelTXT.Text, AddressTXT.Text, PassTXT.Text, int.Parse(TypeTXT.Text)).Insert_User());
+            Run(() => new Users(UNameTXT.Text, UFamilyTXT.Text, TelTXT.Text, AddressTXT.Text, PassTXT.Text, int.Parse(TypeTXT.Text)).Insert_User(), Show_Lists);
         }
 
         private void updateUser_Cmd_Click(object sender, EventArgs e)
         {
-            Run(() => new Users(Selected(users_dgv), UNameTXT.Text, UFamilyTXT.Text, TelTXT.Text, AddressTXT.Text, PassTXT.Text, int.Parse(TypeTXT.Text)).Update_User());
+            Run(() => new Users(Selected(users_dgv), UNameTXT.Text, UFamilyTXT.Text, TelTXT.Text, AddressTXT.Text, PassTXT.Text, int.Parse(TypeTXT.Text)).Update_User(), Show_Lists);
         }
 
         private void deleteUser_Cmd_Click(object sender, EventArgs e)
         {
-            Run(() => new Users(Selected(users_dgv)).Delete_User());
+            Run(() => new Users(Selected(users_dgv)).Delete_User(), Show_Lists);
         }
 
         private void order_Cmd_Click(object sender, EventArgs e)
