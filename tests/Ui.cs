@@ -14,11 +14,6 @@ namespace HyperMarket.Tests
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        public static void Type(Form form, string name, string text)
-        {
-            Get<Control>(form, name).Text = text;
-        }
-
         public static int Click(Form form, string button)
         {
             int shown = 0;
@@ -41,7 +36,7 @@ namespace HyperMarket.Tests
         {
             for (int i = 0; i < namesAndTexts.Length; i += 2)
             {
-                Type(form, namesAndTexts[i], namesAndTexts[i + 1]);
+                Get<Control>(form, namesAndTexts[i]).Text = namesAndTexts[i + 1];
             }
         }
 
