@@ -57,6 +57,7 @@ namespace HyperMarket
             }
             catch (Exception ex)
             {
+                con.Close();
                 return (ex.ToString());
             }
         }
@@ -79,6 +80,7 @@ namespace HyperMarket
             }
             catch (Exception ex)
             {
+                con.Close();
                 return (ex.ToString());
             }
         }
@@ -99,6 +101,7 @@ namespace HyperMarket
             }
             catch (Exception ex)
             {
+                con.Close();
                 return (ex.ToString());
             }
         }
@@ -115,6 +118,7 @@ namespace HyperMarket
             }
             catch (Exception ex)
             {
+                con.Close();
                 return (ex.ToString());
             }
         }

@@ -51,6 +51,7 @@ namespace HyperMarket
             }
             catch (Exception ex)
             {
+                con.Close();
                 return (ex.ToString());
             }
         }
@@ -72,6 +73,7 @@ namespace HyperMarket
             }
             catch (Exception ex)
             {
+                con.Close();
                 return (ex.ToString());
             }
         }
@@ -88,6 +90,7 @@ namespace HyperMarket
             }
             catch (Exception ex)
             {
+                con.Close();
                 return (ex.ToString());
             }
         }

@@ -55,6 +55,7 @@ namespace HyperMarket
             }
             catch (Exception ex)
             {
+                con.Close();
                 return (ex.ToString());
             }
         }
@@ -78,6 +79,7 @@ namespace HyperMarket
             }
             catch (Exception ex)
             {
+                con.Close();
                 return (ex.ToString());
             }
         }
@@ -94,6 +96,7 @@ namespace HyperMarket
             }
             catch (Exception ex)
             {
+                con.Close();
                 return (ex.ToString());
             }
         }
